@@ -8,11 +8,12 @@ public class CoinMagnet : MonoBehaviour
 
     private void Update()
     {
-        // attractMaxDistance is never read, so every spawned coin is pulled, whatever its
-        // distance.
         foreach (GameObject spawnedCoin in Singleton<GameManager>.Instance.spawnedCoins)
         {
-            spawnedCoin.transform.position = Vector3.MoveTowards(spawnedCoin.transform.position, base.transform.position, Time.deltaTime * attractSpeed);
+            if (Vector3.Distance(spawnedCoin.transform.position, base.transform.position) <= attractMaxDistance)
+            {
+                spawnedCoin.transform.position = Vector3.MoveTowards(spawnedCoin.transform.position, base.transform.position, Time.deltaTime * attractSpeed);
+            }
         }
     }
 }
