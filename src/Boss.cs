@@ -10,7 +10,7 @@ public class Boss : Enemy
 
         // Guards a zero initialHealth so the bar gets 0 instead of a NaN or infinite value; e.g.
         // health 30 of 120 gives 0.25.
-        float percent = initialHealth == 0 ? 0 : (float)health / (float)initialHealth;
+        float percent = initialHealth == 0 ? 0 : (float)health / initialHealth;
         Singleton<UIManager>.Instance.UpdateProgressBar(percent);
 
     }
