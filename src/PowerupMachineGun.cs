@@ -6,17 +6,16 @@ public class PowerupMachineGun : Powerup
     {
         if (other.tag == "Player")
         {
-            Transform transform = other.GetComponent<Player>().weaponsContainer.transform;
             // Iterating a Transform visits only its direct children, so guns nested deeper are not
             // upgraded.
-            foreach (Transform item in transform)
+            foreach (Transform weapon in other.GetComponent<Player>().weaponsContainer.transform)
             {
-                MachineGun component = item.GetComponent<MachineGun>();
+                MachineGun machineGun = weapon.GetComponent<MachineGun>();
                 // Non-gun children are skipped. The upgrade runs before the base call destroys the
                 // pickup.
-                if (component != null)
+                if (machineGun != null)
                 {
-                    component.Upgrade();
+                    machineGun.Upgrade();
                 }
             }
         }
